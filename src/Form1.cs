@@ -583,30 +583,30 @@ namespace TORRORIX
             SendVISCAMessage(VISCA_CAM_Aperture_Reset, "Aperture Reset");
         }
 
+        // VISCA_CAM_NR_2D3D keeps both levels: each list sets its own
         private void comboBoxNRValue_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SendNR2D3D();
+            int index = comboBoxNRValue.SelectedIndex;
+            if (index == -1) { return; }
+            VISCA_CAM_NR_2D3D[4] = (byte)index;
+            SendVISCAMessage(VISCA_CAM_NR_2D3D, "NR 2D " + comboBoxNRValue.Text);
         }
 
         private void comboBoxNRValue3D_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SendNR2D3D();
-        }
-
-        private void SendNR2D3D()
-        {
-            VISCA_CAM_NR_2D3D[4] = (byte)Math.Max(comboBoxNRValue.SelectedIndex, 0);
-            VISCA_CAM_NR_2D3D[5] = (byte)Math.Max(comboBoxNRValue3D.SelectedIndex, 0);
-            SendVISCAMessage(VISCA_CAM_NR_2D3D, "NR 2D/3D");
+            int index = comboBoxNRValue3D.SelectedIndex;
+            if (index == -1) { return; }
+            VISCA_CAM_NR_2D3D[5] = (byte)index;
+            SendVISCAMessage(VISCA_CAM_NR_2D3D, "NR 3D " + comboBoxNRValue3D.Text);
         }
 
         private void buttonNRInq_Click(object sender, EventArgs e)
         {
             if (!SendVISCAInquiry(VISCA_CAM_NRInq, "NR Inq")) { return; }
-            int level2D = replyData[2];
-            int level3D = replyData[3];
-            comboBoxNRValue.SelectedIndex = level2D;
-            comboBoxNRValue3D.SelectedIndex = level3D;
+            VISCA_CAM_NR_2D3D[4] = replyData[2];
+            VISCA_CAM_NR_2D3D[5] = replyData[3];
+            comboBoxNRValue.SelectedIndex = replyData[2];
+            comboBoxNRValue3D.SelectedIndex = replyData[3];
         }
 
         private void comboBoxColorGainValue_SelectedIndexChanged(object sender, EventArgs e)

@@ -141,9 +141,14 @@ namespace TORRORIX.Tests
                 w.Select("comboBoxNRValue", 2);
                 Assert.Equal("81 01 05 53 02 00 FF", w.LastTx);
                 w.Send("81,01,05,53,03,05,FF");
+                w.Click("buttonClearData");
                 w.Click("buttonNRInq");
                 Assert.Equal("3", w.Text("comboBoxNRValue"));
                 Assert.Equal("5", w.Text("comboBoxNRValue3D"));
+                // the lists' own packets keep the camera's levels
+                Assert.All(w.Items("listBoxTx").Take(2), x => Assert.Equal("81 01 05 53 03 05 FF", x));
+                w.Select("comboBoxNRValue3D", 1);
+                Assert.Equal("81 01 05 53 03 01 FF", w.LastTx);
             }
         }
 
