@@ -794,12 +794,12 @@ namespace TORRORIX
 
         private void buttonIrisUp_Click(object sender, EventArgs e)
         {
-            SendVISCAMessage(VISCA_CAM_Iris_Up, "Iris Up");
+            buttonAEIrisUp_Click(sender, e);
         }
 
         private void buttonIrisDown_Click(object sender, EventArgs e)
         {
-            SendVISCAMessage(VISCA_CAM_Iris_Down, "Iris Down");
+            buttonAEIrisDown_Click(sender, e);
         }
 
         private void buttonIrisReset_Click(object sender, EventArgs e)
@@ -814,12 +814,12 @@ namespace TORRORIX
 
         private void buttonShutterUp_Click(object sender, EventArgs e)
         {
-            SendVISCAMessage(VISCA_CAM_Shutter_Up, "Shutter Up");
+            buttonAEShutterUp_Click(sender, e);
         }
 
         private void buttonShutterDown_Click(object sender, EventArgs e)
         {
-            SendVISCAMessage(VISCA_CAM_Shutter_Down, "Shutter Down");
+            buttonAEShutterDown_Click(sender, e);
         }
 
         private void buttonShutterReset_Click(object sender, EventArgs e)
@@ -849,12 +849,12 @@ namespace TORRORIX
 
         private void buttonExpCompUp_Click(object sender, EventArgs e)
         {
-            SendVISCAMessage(VISCA_CAM_ExpComp_Up, "ExpComp Up");
+            buttonAEExposureUp_Click(sender, e);
         }
 
         private void buttonExpCompDown_Click(object sender, EventArgs e)
         {
-            SendVISCAMessage(VISCA_CAM_ExpComp_Down, "ExpComp Down");
+            buttonAEExposureDown_Click(sender, e);
         }
 
         private void buttonSlowShutterAuto_Click(object sender, EventArgs e)
@@ -898,12 +898,12 @@ namespace TORRORIX
 
         private void buttonRGainUp_Click(object sender, EventArgs e)
         {
-            SendVISCAMessage(VISCA_CAM_RGain_Up, "R Gain Up");
+            buttonAWBManualUp_Click(sender, e);
         }
 
         private void buttonRGainDown_Click(object sender, EventArgs e)
         {
-            SendVISCAMessage(VISCA_CAM_RGain_Down, "R Gain Down");
+            buttonAWBManualDown_Click(sender, e);
         }
 
         private void buttonRGainReset_Click(object sender, EventArgs e)
@@ -913,12 +913,12 @@ namespace TORRORIX
 
         private void buttonBGainUp_Click(object sender, EventArgs e)
         {
-            SendVISCAMessage(VISCA_CAM_BGain_Up, "B Gain Up");
+            buttonAWBManualBGUp_Click(sender, e);
         }
 
         private void buttonBGainDown_Click(object sender, EventArgs e)
         {
-            SendVISCAMessage(VISCA_CAM_BGain_Down, "B Gain Down");
+            buttonAWBManualBGDown_Click(sender, e);
         }
 
         private void buttonBGainReset_Click(object sender, EventArgs e)
@@ -940,7 +940,7 @@ namespace TORRORIX
 
         private void buttonWBOnePushTrigger_Click(object sender, EventArgs e)
         {
-            SendVISCAMessage(VISCA_CAM_WB_OnePushTrigger, "WB One Push Trigger");
+            buttonWBOnePush_Click(sender, e);
         }
         //-----------------------------------------------------------------------------
         // tabPageCmd7 (not on the form)
@@ -959,17 +959,17 @@ namespace TORRORIX
 
         private void buttonBootSettingReset_Click(object sender, EventArgs e)
         {
-            SendVISCAMessage(VISCA_CAM_CUSTOM_Reset, "BootSetting Reset");
+            buttonReset_Click(sender, e);
         }
 
         private void buttonBootSettingSet_Click(object sender, EventArgs e)
         {
-            SendVISCAMessage(VISCA_CAM_CUSTOM_Set, "BootSetting Set");
+            buttonSave_Click(sender, e);
         }
 
         private void buttonBootSettingRecall_Click(object sender, EventArgs e)
         {
-            SendVISCAMessage(VISCA_CAM_CUSTOM_Recall, "BootSetting Recall");
+            buttonReload_Click(sender, e);
         }
 
         private void buttonMemoryReset_Click(object sender, EventArgs e)

@@ -13,12 +13,12 @@ namespace TORRORIX
 
         private SerialPort serialPort;
         private Thread readThread;
-        private int baudRate = 9600;
+        private int baudRate;
 
         public string PortName { get; set; }
-        public int DataBits { get; set; } = 8;
-        public StopBits StopBits { get; set; } = StopBits.One;
-        public Parity Parity { get; set; } = Parity.None;
+        public int DataBits { get; set; }
+        public StopBits StopBits { get; set; }
+        public Parity Parity { get; set; }
 
         public int BaudRate
         {
