@@ -32,7 +32,16 @@ namespace TORRORIX
             }
             else
             {
-                mySerialPort.Start();
+                try
+                {
+                    mySerialPort.Start();
+                }
+                catch
+                {
+                    MessageBox.Show("Can't use COM Port", "Notice",
+                        MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
 
                 mySerialPort.DataReceived +=
                     new SerialPortProcessor.DataReceivedHandler(mySerialPort_DataReceived);

@@ -36,6 +36,12 @@ namespace TORRORIX.Tests
                 Assert.Equal("Connect", w.Text("buttonOpenPort"));
                 Assert.False(w.Get<GroupBox>("groupBoxMessage").Enabled);
                 Assert.True(w.Get<ComboBox>("comboBoxPortSelection").Enabled);
+
+                // a listed port that is gone (unplugged) shows a message and stays disconnected
+                var ports = w.Get<ComboBox>("comboBoxPortSelection");
+                ports.SelectedIndex = ports.Items.Add("/dev/ttyUSB9");
+                Assert.Equal("Can't use COM Port", w.MessageOf(() => w.Click("buttonOpenPort")));
+                Assert.Equal("Connect", w.Text("buttonOpenPort"));
             }
         }
 
