@@ -60,6 +60,7 @@ namespace TORRORIX
                 else if (isBaudrate == 2) comboBoxBaudrate.Text = "38400";
                 else if (isBaudrate == 3) comboBoxBaudrate.Text = "115200";
                 else comboBoxBaudrate.Text = "9600";
+                mySerialPort.BaudRate = int.Parse(comboBoxBaudrate.Text); // the port runs at the rate shown, also when the COM list set 9600
                 
                 this.KeyPreview = true;
                 timer1.Start();

@@ -57,6 +57,14 @@ namespace TORRORIX.Tests
                 w.Click("buttonOpenPort");
                 w.Click("buttonOpenPort");
                 Assert.Equal("38400", w.Text("comboBoxBaudrate"));
+
+                // picking the port again: the port opens at the rate that Baudrate shows
+                w.Click("buttonOpenPort");
+                w.Select("comboBoxPortSelection", -1);
+                w.Get<ComboBox>("comboBoxPortSelection").SelectedItem = Window.Port;
+                w.Click("buttonOpenPort");
+                Assert.Equal("38400", w.Text("comboBoxBaudrate"));
+                Assert.Equal(38400, w.Serial.BaudRate);
                 w.Select("comboBoxBaudrate", 0);
             }
         }

@@ -76,6 +76,16 @@ namespace TORRORIX.Tests
 
         public string Text(string box) { return Get<Control>(box).Text; }
 
+        // the form's serial port, as Form1 holds it
+        public SerialPortProcessor Serial
+        {
+            get
+            {
+                return (SerialPortProcessor)typeof(Form1).GetField("mySerialPort",
+                    BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Form);
+            }
+        }
+
         public string[] Items(string listBox)
         {
             return Get<ListBox>(listBox).Items.Cast<object>().Select(x => x.ToString().Trim()).ToArray();
