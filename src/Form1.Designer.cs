@@ -181,6 +181,8 @@ namespace TORRORIX
         private void mySerialPort_DataReceived(string strData, byte byteData)
         {
             packedReceivedData += strData;
+            if (replyDataBufferCount == replyDataBuffer.Length)
+                replyDataBufferCount = 0; // 16 bytes with no FF are no VISCA packet (another baud rate)
             replyDataBuffer[replyDataBufferCount++] = byteData;
             Console.WriteLine("SerialPort Data Received :" + strData);
 

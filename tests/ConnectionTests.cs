@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -77,6 +78,13 @@ namespace TORRORIX.Tests
                 w.Send("81,01,04,47,01,02,03,04,FF");
                 Assert.Equal("90 50 01 02 03 04 FF", w.Send("81,09,04,47,FF"));
                 Assert.Equal("81 09 04 47 FF", w.LastTx);
+
+                // a camera at another rate: more than 16 bytes with no FF, then a reply
+                var received = (SerialPortProcessor.DataReceivedHandler)typeof(SerialPortProcessor)
+                    .GetField("DataReceived", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(w.Serial);
+                for (int i = 0; i < 20; i++)
+                    received("30", 0x30);
+                Assert.EndsWith("30 90 50 01 02 03 04 FF", w.Send("81,09,04,47,FF"));
             }
         }
 
