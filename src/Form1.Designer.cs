@@ -3409,7 +3409,7 @@ namespace TORRORIX
 			this.buttonFocusNear.Text = "Near";
 			this.buttonFocusNear.UseVisualStyleBackColor = false;
 			this.buttonFocusNear.Click += new System.EventHandler(this.buttonFocusNear_Click);
-			this.buttonFocusNear.MouseDown += new System.Windows.Forms.MouseEventHandler(this.trackBarFocus_MouseDown);
+			this.buttonFocusNear.MouseDown += new System.Windows.Forms.MouseEventHandler(this.buttonFocusNear_MouseDown);
 			this.buttonFocusNear.MouseUp += new System.Windows.Forms.MouseEventHandler(this.trackBarFocus_MouseUp);
 			// 
 			// buttonFocusFar
@@ -3423,7 +3423,7 @@ namespace TORRORIX
 			this.buttonFocusFar.Text = "Far";
 			this.buttonFocusFar.UseVisualStyleBackColor = false;
 			this.buttonFocusFar.Click += new System.EventHandler(this.buttonFocusFar_Click);
-			this.buttonFocusFar.MouseDown += new System.Windows.Forms.MouseEventHandler(this.trackBarFocus_MouseDown_1);
+			this.buttonFocusFar.MouseDown += new System.Windows.Forms.MouseEventHandler(this.buttonFocusFar_MouseDown);
 			this.buttonFocusFar.MouseUp += new System.Windows.Forms.MouseEventHandler(this.trackBarFocus_MouseUp);
 			// 
 			// groupBoxZoom
@@ -3479,7 +3479,7 @@ namespace TORRORIX
 			this.buttonCAMZoomVariableWideStep.Text = "Wide";
 			this.buttonCAMZoomVariableWideStep.UseVisualStyleBackColor = false;
 			this.buttonCAMZoomVariableWideStep.Click += new System.EventHandler(this.buttonCAMZoomVariableWideStep_Click);
-			this.buttonCAMZoomVariableWideStep.MouseDown += new System.Windows.Forms.MouseEventHandler(this.trackBarZoom_MouseDown);
+			this.buttonCAMZoomVariableWideStep.MouseDown += new System.Windows.Forms.MouseEventHandler(this.buttonCAMZoomVariableWideStep_MouseDown);
 			this.buttonCAMZoomVariableWideStep.MouseUp += new System.Windows.Forms.MouseEventHandler(this.trackBarZoom_MouseUp);
 			// 
 			// buttonZoomDirect
@@ -3512,7 +3512,7 @@ namespace TORRORIX
 			this.buttonCAMZoomVariableTeleStep.Text = "Tele";
 			this.buttonCAMZoomVariableTeleStep.UseVisualStyleBackColor = false;
 			this.buttonCAMZoomVariableTeleStep.Click += new System.EventHandler(this.buttonCAMZoomVariableTeleStep_Click);
-			this.buttonCAMZoomVariableTeleStep.MouseDown += new System.Windows.Forms.MouseEventHandler(this.trackBarZoom_MouseDown_1);
+			this.buttonCAMZoomVariableTeleStep.MouseDown += new System.Windows.Forms.MouseEventHandler(this.buttonCAMZoomVariableTeleStep_MouseDown);
 			this.buttonCAMZoomVariableTeleStep.MouseUp += new System.Windows.Forms.MouseEventHandler(this.trackBarZoom_MouseUp);
 			// 
 			// numericUpDownZoomSpeed

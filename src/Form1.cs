@@ -260,13 +260,13 @@ namespace TORRORIX
         }
         //-----------------------------------------------------------------------------
         // Zoom
-        private void trackBarZoom_MouseDown(object sender, MouseEventArgs e)
+        private void buttonCAMZoomVariableWideStep_MouseDown(object sender, MouseEventArgs e)
         {
             VISCA_CAM_Zoom_Wide_Variable[4] = (byte)(0x30 + (int)numericUpDownZoomSpeed.Value);
             SendVISCAMessage(VISCA_CAM_Zoom_Wide_Variable, "Zoom Wide");
         }
 
-        private void trackBarZoom_MouseDown_1(object sender, MouseEventArgs e)
+        private void buttonCAMZoomVariableTeleStep_MouseDown(object sender, MouseEventArgs e)
         {
             VISCA_CAM_Zoom_Tele_Variable[4] = (byte)(0x20 + (int)numericUpDownZoomSpeed.Value);
             SendVISCAMessage(VISCA_CAM_Zoom_Tele_Variable, "Zoom Tele");
@@ -284,14 +284,14 @@ namespace TORRORIX
 
         private void buttonCAMZoomVariableWide_Click(object sender, EventArgs e)
         {
-            trackBarZoom_MouseDown(sender, null);
+            buttonCAMZoomVariableWideStep_MouseDown(sender, null);
             System.Threading.Thread.Sleep(100);
             SendVISCAMessage(VISCA_CAM_Zoom_Stop, "Stop Zoom");
         }
 
         private void buttonCAMZoomVariableTele_Click(object sender, EventArgs e)
         {
-            trackBarZoom_MouseDown_1(sender, null);
+            buttonCAMZoomVariableTeleStep_MouseDown(sender, null);
             System.Threading.Thread.Sleep(100);
             SendVISCAMessage(VISCA_CAM_Zoom_Stop, "Stop Zoom");
         }
@@ -333,7 +333,7 @@ namespace TORRORIX
             SendVISCAMessage(VISCA_CAM_Focus_OnePushTrigger, "One Push Trigger Focus");
         }
 
-        private void trackBarFocus_MouseDown(object sender, MouseEventArgs e)
+        private void buttonFocusNear_MouseDown(object sender, MouseEventArgs e)
         {
             SendVISCAMessage(VISCA_CAM_Focus_ManualFocus, "Manual Focus");
             VISCA_CAM_Focus_Near_Variable[4] = (byte)(0x30 + (int)numericUpDownFocusSpeed.Value);
@@ -341,7 +341,7 @@ namespace TORRORIX
             FocusStep = 1;
         }
 
-        private void trackBarFocus_MouseDown_1(object sender, MouseEventArgs e)
+        private void buttonFocusFar_MouseDown(object sender, MouseEventArgs e)
         {
             SendVISCAMessage(VISCA_CAM_Focus_ManualFocus, "Manual Focus");
             VISCA_CAM_Focus_Far_Variable[4] = (byte)(0x20 + (int)numericUpDownFocusSpeed.Value);
