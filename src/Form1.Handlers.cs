@@ -55,10 +55,10 @@ namespace TORRORIX
                 labelBaudrate.Enabled = true;
 
                 buttonOpenPort.Text = "Disconnect";
-                if (isBaudrate == 0) comboBoxBaudrate.Text = "9600";
-                else if (isBaudrate == 1) comboBoxBaudrate.Text = "19200";
-                else if (isBaudrate == 2) comboBoxBaudrate.Text = "38400";
-                else if (isBaudrate == 3) comboBoxBaudrate.Text = "115200";
+                if (baudrateIndex == 0) comboBoxBaudrate.Text = "9600";
+                else if (baudrateIndex == 1) comboBoxBaudrate.Text = "19200";
+                else if (baudrateIndex == 2) comboBoxBaudrate.Text = "38400";
+                else if (baudrateIndex == 3) comboBoxBaudrate.Text = "115200";
                 else comboBoxBaudrate.Text = "9600";
                 mySerialPort.BaudRate = int.Parse(comboBoxBaudrate.Text); // the port runs at the rate shown, also when the COM list set 9600
                 

@@ -17,7 +17,7 @@ namespace TORRORIX
         private int replyDataCount = 0;
         private volatile bool IsDataReceived = false;
         private volatile bool IsCompletionReceived = false;
-        private int isBaudrate = 0;
+        private int baudrateIndex = 0;
         private int FocusStep = 0;
         private int VCDemoTime = 1;
         private int VCDemoCount = 0;
@@ -236,7 +236,7 @@ namespace TORRORIX
             if (!SendRegisterValue(0x00, index, "Baudrate " + comboBoxBaudrate.Text)) { return; }
             WaitForAnyRxData();
             mySerialPort.BaudRate = int.Parse(comboBoxBaudrate.Text);
-            isBaudrate = index;
+            baudrateIndex = index;
         }
         //-----------------------------------------------------------------------------
         private void buttonVersionInfo_Click(object sender, EventArgs e)
