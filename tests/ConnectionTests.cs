@@ -7,7 +7,7 @@ using Xunit;
 
 namespace TORRORIX.Tests
 {
-    // PLAN.md jobs 1-6: start, connect, baudrate, send data, the lists, version
+    // start, connect, baudrate, send data, the lists, version
     public class ConnectionTests
     {
         [Fact]

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace TORRORIX.Tests
 {
-    // PLAN.md jobs 7-14: the groups inside groupBoxMessage, against the stand-in camera
+    // the groups inside groupBoxMessage, against the stand-in camera
     public class GroupTests
     {
         [Fact]
